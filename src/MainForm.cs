@@ -443,19 +443,18 @@ namespace jwDuplFiles
                     // The value is i1 minus the pairs queued so far, e.g. 10 - 3 = 7. It can fall
                     // outside the bar's range, which processFilesWorker_ProgressChanged clamps.
                     processFilesWorker.ReportProgress(0, i1 - zpracovano);
+                    duplFilesInPair = null;
                     for (int i2 = i1 + 1; i2 <= filesList.Count - 1; i2++)
                     {
                         if (processFilesWorker.CancellationPending) return;
                         crcRovnaSe = false;
                         velikostRovnaSe = false;
-                        duplFilesInPair = null;
                         if (cbName.Checked)
                         {
-                            // Only the part after the last backslash is compared,
-                            // case-sensitively; here crcRovnaSe holds the result of the name test.
-                            string[] tmpA = filesList[i1].FileName.Split('\\');
-                            string[] tmpB = filesList[i2].FileName.Split('\\');
-                            if (tmpA[tmpA.Length - 1] == tmpB[tmpB.Length - 1])
+                            // Only the file name (Path.GetFileName) is compared, on every
+                            // platform, case-sensitively; here crcRovnaSe holds the result of the
+                            // name test.
+                            if (Path.GetFileName(filesList[i1].FileName) == Path.GetFileName(filesList[i2].FileName))
                                 crcRovnaSe = true;
                         }
                         // The size is tested only when the name test passed or is switched off.
