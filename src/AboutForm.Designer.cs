@@ -106,7 +106,7 @@ namespace jwDuplFiles
             this.MinimizeBox = false;
             this.Name = "AboutForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "O programu";
             this.ResumeLayout(false);
             this.PerformLayout();

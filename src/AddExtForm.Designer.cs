@@ -91,7 +91,7 @@ namespace jwDuplFiles
             this.MinimizeBox = false;
             this.Name = "AddExtForm";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Přidat typ souboru";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -88,29 +88,67 @@ namespace jwDuplFiles.Tests
             Pomoc.Soubor(adresar, "c/w.txt", "unikat");
         }
 
+        /// <summary>
+        /// Start programu v novem prostoru aplikace, jako by se program spustil znovu
+        /// </summary>
+        public class Start : MarshalByRefObject
+        {
+            /// <summary>
+            /// Otevre okno, vrati jeho stav, pripadne ho zmeni, a zavre ho
+            /// </summary>
+            public string Spust(string adresar)
+            {
+                MainForm okno = new MainForm();
+                okno.Show();
+                Application.DoEvents();
+                Func<string, CheckBox> cb = jmeno => Pomoc.Pole<CheckBox>(okno, jmeno);
+                Func<string, string> seznam = jmeno => string.Join(",", Pomoc.Pole<ListBox>(okno, jmeno).Items.Cast<string>());
+                string stav = string.Join(" ", okno.Text, okno.Width, cb("cbName").Checked, cb("cbSize").Checked,
+                    cb("cbSize").Enabled, cb("cbBody").Checked, seznam("listBoxDirectories"), seznam("listBoxIncExt"), seznam("listBoxExtExt"));
+                if (adresar != null)
+                {
+                    okno.Width = 800;
+                    cb("cbBody").Checked = false;
+                    cb("cbSize").Checked = false;
+                    cb("cbName").Checked = true;
+                    Pomoc.Pole<ListBox>(okno, "listBoxDirectories").Items.Add(adresar);
+                    Pomoc.Pole<ListBox>(okno, "listBoxIncExt").Items.Add(".txt");
+                    Pomoc.Pole<ListBox>(okno, "listBoxExtExt").Items.Add(".bak");
+                }
+                okno.Close();
+                return stav;
+            }
+        }
+
+        static string Spust(string adresar)
+        {
+            AppDomain domena = AppDomain.CreateDomain(AppDomain.CurrentDomain.FriendlyName, null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                return ((Start)domena.CreateInstanceAndUnwrap(typeof(Start).Assembly.FullName, typeof(Start).FullName)).Spust(adresar);
+            }
+            finally
+            {
+                AppDomain.Unload(domena);
+            }
+        }
+
         [Fact]
         public void NastaveniSeUloziPriZavreniAObnoviPriSpusteni()
         {
-            Otevri();
-            okno.Width = 800;
-            Prvek<CheckBox>("cbBody").Checked = false;
-            Prvek<CheckBox>("cbSize").Checked = false;
-            Prvek<CheckBox>("cbName").Checked = true;
-            Seznam("listBoxDirectories").Items.Add(adresar);
-            Seznam("listBoxIncExt").Items.Add(".txt");
-            Seznam("listBoxExtExt").Items.Add(".bak");
-            okno.Close();
-
-            Otevri();
-            Assert.EndsWith(" " + typeof(MainForm).Assembly.GetName().Version, okno.Text);
-            Assert.Equal(800, okno.Width);
-            Assert.False(Prvek<CheckBox>("cbBody").Checked);
-            Assert.False(Prvek<CheckBox>("cbSize").Checked);
-            Assert.True(Prvek<CheckBox>("cbSize").Enabled);
-            Assert.True(Prvek<CheckBox>("cbName").Checked);
-            Assert.Equal(new object[] { adresar }, Seznam("listBoxDirectories").Items.Cast<object>());
-            Assert.Equal(new object[] { ".txt" }, Seznam("listBoxIncExt").Items.Cast<object>());
-            Assert.Equal(new object[] { ".bak" }, Seznam("listBoxExtExt").Items.Cast<object>());
+            // prvni start bez ulozeneho nastaveni
+            string data = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Pomoc.NovyAdresar());
+            try
+            {
+                string verze = typeof(MainForm).Assembly.GetName().Version.ToString();
+                Assert.Equal("jwDuplFiles " + verze + " 640 False True False True   ", Spust(adresar));
+                Assert.Equal("jwDuplFiles " + verze + " 800 True False True False " + adresar + " .txt .bak", Spust(null));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", data);
+            }
         }
 
         [Fact]

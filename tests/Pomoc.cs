@@ -79,17 +79,11 @@ namespace jwDuplFiles.Tests
         }
 
         /// <summary>
-        /// Odpoved na dialog: zpravu potvrdi vysledkem, u ostatnich klikne na tlacitko
+        /// Odpoved na dialog: zavre ho s danym vysledkem
         /// </summary>
-        public static Action<Form> Odpoved(DialogResult vysledek, string tlacitko = null)
+        public static Action<Form> Odpoved(DialogResult vysledek)
         {
-            return f =>
-            {
-                if (tlacitko == null)
-                    f.DialogResult = vysledek;
-                else
-                    Pole<Button>(f, tlacitko).PerformClick();
-            };
+            return f => f.DialogResult = vysledek;
         }
 
         /// <summary>
