@@ -296,6 +296,9 @@ namespace jwDuplFiles
             processCrcQueueThread.Abort();
             findFilesWorker.CancelAsync();
             processFilesWorker.CancelAsync();
+            // On stop a worker may still be using the lists; its RunWorkerCompleted calls EndWork
+            // again once it has finished.
+            if (findFilesWorker.IsBusy || processFilesWorker.IsBusy) return;
             filesProcessProgressBar.Visible = false;
             panelStatus.Visible = false;
             buttonStart.Text = "Spustit hledání";
@@ -347,7 +350,15 @@ namespace jwDuplFiles
             // both listed, the files of C:\a\b are added once.
             if (!paths.Contains(path))
             {
-                tmpFiles = Directory.GetFiles(path);
+                try
+                {
+                    tmpFiles = Directory.GetFiles(path);
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    // A folder that may not be read is skipped; the scan goes on with the rest.
+                    return;
+                }
                 foreach (string tmpFile in tmpFiles)
                 {
                         jeTam = true;
@@ -397,7 +408,11 @@ namespace jwDuplFiles
                 GetFilesList(tmpPath, tmpPaths, tmpFiles);
             }
             // A cancelled scan leaves filesList empty.
-            if (findFilesWorker.CancellationPending) return;
+            if (findFilesWorker.CancellationPending)
+            {
+                e.Cancel = true;
+                return;
+            }
 
             foreach (string tmpFile in tmpFiles)
             {
@@ -409,7 +424,10 @@ namespace jwDuplFiles
         /// </summary>
         private void findFilesWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (e.Cancelled)
+            // A scan that failed is reported and ended like a stopped one.
+            if (e.Error != null)
+                MessageBox.Show("Chyba při hledání souborů: " + e.Error.Message);
+            if (e.Cancelled || e.Error != null)
             {
                 EndWork();
                 return;
@@ -522,6 +540,7 @@ namespace jwDuplFiles
             // has finished.
             for (int k = 0; k <= filesList.Count - 1; k++)
             {
+                if (processFilesWorker.CancellationPending) return;
                 tmpSoubor = filesList[k];
                 // Only files marked in the first pass take part. VSeznamu keeps a file from
                 // joining a second group, and the first match makes file k the head of a new
@@ -748,25 +767,29 @@ namespace jwDuplFiles
 
         private void buttonAddIncExt_Click(object sender, EventArgs e)
         {
-            AddExtForm frm = new AddExtForm();
-            if(frm.ShowDialog()==DialogResult.OK)
+            using (AddExtForm frm = new AddExtForm())
             {
-                string ext = frm.Ext;
-                // Empty and already listed extensions are ignored; the comparison is exact, so
-                // different letter case gives separate entries.
-                if (!listBoxIncExt.Items.Contains(ext)&&(ext!="")) 
-                    listBoxIncExt.Items.Add(ext);
+                if(frm.ShowDialog()==DialogResult.OK)
+                {
+                    string ext = frm.Ext;
+                    // Empty and already listed extensions are ignored; the comparison is exact, so
+                    // different letter case gives separate entries.
+                    if (!listBoxIncExt.Items.Contains(ext)&&(ext!="")) 
+                        listBoxIncExt.Items.Add(ext);
+                }
             }
         }
 
         private void buttonAddExtExt_Click(object sender, EventArgs e)
         {
-            AddExtForm frm = new AddExtForm();
-            if (frm.ShowDialog() == DialogResult.OK)
+            using (AddExtForm frm = new AddExtForm())
             {
-                string ext = frm.Ext;
-                if (!listBoxExtExt.Items.Contains(ext)&&(ext!=""))
-                    listBoxExtExt.Items.Add(ext);
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    string ext = frm.Ext;
+                    if (!listBoxExtExt.Items.Contains(ext)&&(ext!=""))
+                        listBoxExtExt.Items.Add(ext);
+                }
             }
         }
 

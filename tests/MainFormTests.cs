@@ -253,6 +253,10 @@ namespace jwDuplFiles.Tests
             Assert.Equal("2", Text("labelOutDuplFilesCount"));
             Assert.Equal("24 B", Text("labelOutDuplFilesSize"));
             Assert.Same(Prvek<TabPage>("tabPageOut"), Prvek<TabControl>("tabControl").SelectedTab);
+
+            // adresar, ktery uz neexistuje, se ohlasi jako chyba
+            Assert.Single(Pomoc.SDialogy(() => Hledej(Path.Combine(adresar, "neni")), Pomoc.Odpoved(DialogResult.OK)));
+            Assert.Equal("0", Text("labelOutFilesCount"));
         }
 
         [Theory]
@@ -293,16 +297,28 @@ namespace jwDuplFiles.Tests
         public void ZastaveniUkonciHledaniAZobraziVysledek()
         {
             Data();
+            for (int i = 0; i < 3000; i++)
+                Pomoc.Soubor(adresar, "d/" + i, "");
             Otevri();
             Seznam("listBoxDirectories").Items.Add(adresar);
-            Pomoc.Volej(okno, "buttonStart_Click");
-            Pomoc.Volej(okno, "buttonStart_Click");
+            Prvek<CheckBox>("cbBody").Checked = false;
+            Prvek<CheckBox>("cbSize").Checked = false;
+            Prvek<CheckBox>("cbName").Checked = true;
+            System.ComponentModel.BackgroundWorker porovnani = Prvek<System.ComponentModel.BackgroundWorker>("processFilesWorker");
+            // zastaveni pri prohledavani adresaru a pri porovnavani souboru
+            foreach (string pocet in new[] { "0", "3005" })
+            {
+                Pomoc.Volej(okno, "buttonStart_Click");
+                if (pocet != "0")
+                    Pomoc.Cekej(() => porovnani.IsBusy);
+                Pomoc.Volej(okno, "buttonStart_Click");
+                Pomoc.Cekej(() => !Prvek<System.ComponentModel.BackgroundWorker>("findFilesWorker").IsBusy && !porovnani.IsBusy);
 
-            Assert.Equal("Spustit hledání", Prvek<Button>("buttonStart").Text);
-            Assert.False(Prvek<Panel>("panelStatus").Visible);
-            Assert.Same(Prvek<TabPage>("tabPageOut"), Prvek<TabControl>("tabControl").SelectedTab);
-            Pomoc.Cekej(() => !Prvek<System.ComponentModel.BackgroundWorker>("findFilesWorker").IsBusy
-                && !Prvek<System.ComponentModel.BackgroundWorker>("processFilesWorker").IsBusy);
+                Assert.Equal("Spustit hledání", Prvek<Button>("buttonStart").Text);
+                Assert.False(Prvek<Panel>("panelStatus").Visible);
+                Assert.Same(Prvek<TabPage>("tabPageOut"), Prvek<TabControl>("tabControl").SelectedTab);
+                Assert.Equal(pocet, Text("labelOutFilesCount"));
+            }
         }
 
         [Fact]
