@@ -448,7 +448,7 @@ namespace jwDuplFiles
         private void processFilesWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             int zpracovano = 0;
-            bool crcRovnaSe;
+            bool nazevRovnaSe;
             bool velikostRovnaSe;
             DuplFileInfoList duplFilesInPair = null;
             for (int i1 = 0; i1 < filesList.Count; i1++)
@@ -465,22 +465,21 @@ namespace jwDuplFiles
                     for (int i2 = i1 + 1; i2 <= filesList.Count - 1; i2++)
                     {
                         if (processFilesWorker.CancellationPending) return;
-                        crcRovnaSe = false;
+                        nazevRovnaSe = false;
                         velikostRovnaSe = false;
                         if (cbName.Checked)
                         {
                             // Only the file name (Path.GetFileName) is compared, on every
-                            // platform, case-sensitively; here crcRovnaSe holds the result of the
-                            // name test.
+                            // platform, case-sensitively.
                             if (Path.GetFileName(filesList[i1].FileName) == Path.GetFileName(filesList[i2].FileName))
-                                crcRovnaSe = true;
+                                nazevRovnaSe = true;
                         }
                         // The size is tested only when the name test passed or is switched off.
                         // With no criterion checked, no pair matches.
-                        if (!cbName.Checked || crcRovnaSe)
+                        if (!cbName.Checked || nazevRovnaSe)
                             if (cbSize.Checked && filesList[i1].Size == filesList[i2].Size)
                                 velikostRovnaSe = true;
-                        if (!cbName.Checked || crcRovnaSe)
+                        if (!cbName.Checked || nazevRovnaSe)
                             if (!cbSize.Checked || velikostRovnaSe)
                             {
 
@@ -503,7 +502,7 @@ namespace jwDuplFiles
                                         }
                                     }
                                 }
-                                else if (crcRovnaSe || velikostRovnaSe)
+                                else if (nazevRovnaSe || velikostRovnaSe)
                                 {
                                     if (!filesList[i2].VSeznamu)
                                     {
