@@ -808,7 +808,7 @@ namespace jwDuplFiles
             this.buttonAboutForm.TabIndex = 1;
             this.buttonAboutForm.Text = "O programu";
             this.buttonAboutForm.UseVisualStyleBackColor = false;
-            this.buttonAboutForm.Click += new System.EventHandler(this.button1_Click);
+            this.buttonAboutForm.Click += new System.EventHandler(this.buttonAboutForm_Click);
             // 
             // label5
             // 

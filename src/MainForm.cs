@@ -681,7 +681,7 @@ namespace jwDuplFiles
         /// <summary>
         /// Event pro otevreni formu o aplikaci
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonAboutForm_Click(object sender, EventArgs e)
         {
             using (AboutForm frm = new AboutForm(verzeNaInternetu,nastaveniProgramu))
             {

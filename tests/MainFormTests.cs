@@ -421,7 +421,7 @@ namespace jwDuplFiles.Tests
             Otevri();
             Pomoc.Nastav(okno, "verzeNaInternetu", Update("99.0"));
             string verze = null;
-            List<string> dialogy = Pomoc.SDialogy(() => Pomoc.Volej(okno, "button1_Click"), f =>
+            List<string> dialogy = Pomoc.SDialogy(() => Pomoc.Volej(okno, "buttonAboutForm_Click"), f =>
             {
                 if (f is AboutForm)
                 {
