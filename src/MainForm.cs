@@ -139,7 +139,7 @@ namespace jwDuplFiles
         /// <summary>
         /// Event pro nacteni pri zobrazeni formu
         /// </summary>
-        void Form1_Load(object sender, EventArgs e)
+        void MainForm_Load(object sender, EventArgs e)
         {
             LoadSettings();
             this.Text = this.Text + " " + nastaveniProgramu.verze;
@@ -150,7 +150,7 @@ namespace jwDuplFiles
         /// <summary>
         /// Event pro zavreni okna. Ulozi nastaveni.
         /// </summary>
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             SaveSettings();
         }
